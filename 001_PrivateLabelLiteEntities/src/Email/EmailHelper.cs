@@ -15,9 +15,8 @@ namespace PrivateLabelLite.Entities.Email
             MailMessage mail = new System.Net.Mail.MailMessage(ConfigKeys.NotificationEmailFrom.ToLower(), email.To, email.Subject, email.Body);
             // Bodies are sent as HTML, so callers must supply markup-ready text.
             mail.IsBodyHtml = true;
-            // Host, port and credentials come from the application's mail settings, since none are
-            // set here.
-            SmtpClient smtp = new SmtpClient();
+            // Host and port come from the application's appSettings (SmtpHost, SmtpPort).
+            SmtpClient smtp = new SmtpClient(ConfigKeys.SmtpHost, ConfigKeys.SmtpPort);
             smtp.EnableSsl = true;
             // Send throws on SMTP failure, so this method never returns a Response with IsValid
             // false.

@@ -24,4 +24,34 @@ namespace PrivateLabelLite.Entities.Subsciptions
 
         public string SKU { get; set; }
     }
+
+    /// <summary>
+    /// One subscription line of a company's orders.
+    /// </summary>
+    public class SubscriptionDetail
+    {
+        public string Domain { get; set; }
+        public string OrderNumber { get; set; }
+        public string SkuName { get; set; }
+        public string SKU { get; set; }
+        public string Quantity { get; set; }
+        public System.Guid SubscriptionId { get; set; }
+        public string Company { get; set; }
+        public string MappingStatus { get; set; }
+        public string LineStatus { get; set; }
+        public System.DateTime? CreatedDate { get; set; }
+        public string PONumber { get; set; }
+        public string Status { get; set; }
+        public System.DateTime? OrderDate { get; set; }
+        public int? MaxRows { get; set; }
+        public string UnitPrice { get; set; }
+        public double? MarkUpPercentage { get; set; }
+        public double SeatLimit { get; set; }
+        public string TaxStatus { get; set; }
+        public System.DateTime SeatLimitStartTime { get; set; }
+        public System.DateTime SeatLimitEndTime { get; set; }
+        public int SeatCounter { get; set; }
+        public string CurrencySymbol { get; set; }
+        public string EndUserPONumber { get; set; }
+    }
 }

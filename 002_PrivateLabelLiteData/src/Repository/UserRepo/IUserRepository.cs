@@ -10,7 +10,7 @@ namespace PrivateLabelLite.Data.Repository.UserRepo {
         /// Detail and company lookups are keyed by email only.
         /// </summary>
         EndUserDetail GetEndUserDetail(string email);
-        SubscriptionSummary GetUserSubscriptions(CompanyOrderFilter filter);
+        SubscriptionSummary GetUserSubscriptions(CompanyFilter filter);
         List<CompanyDetail> GetEndUserCompanies(string email);
     }
 }
