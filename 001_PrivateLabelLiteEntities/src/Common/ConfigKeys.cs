@@ -6,19 +6,10 @@ namespace PrivateLabelLite.Entities.Common
     /// </summary>
     public static class ConfigKeys
     {
-        public static string NotificationEmailFrom
-        {
-            get { return ConfigurationManager.AppSettings["NotificationEmailFrom"]; }
-        }
+        public static string NotificationEmailFrom => ConfigurationManager.AppSettings["NotificationEmailFrom"];
 
-        public static string SmtpHost
-        {
-            get { return ConfigurationManager.AppSettings["SmtpHost"]; }
-        }
+        public static string SmtpHost => ConfigurationManager.AppSettings["SmtpHost"];
 
-        public static int SmtpPort
-        {
-            get { return int.Parse(ConfigurationManager.AppSettings["SmtpPort"]); }
-        }
+        public static int SmtpPort => int.Parse(ConfigurationManager.AppSettings["SmtpPort"]);
     }
 }
