@@ -1,3 +1,4 @@
+using Microsoft.EntityFrameworkCore;
 using PrivateLabelLite.Data.DataEntities;
 using PrivateLabelLite.Entities.Product;
 using System;
@@ -17,8 +18,10 @@ namespace PrivateLabelLite.Data.Repository.ProductRepo {
         public bool UpdateProducts(List<ProductDetail> products) {
             using (var context = _dataContextFactory.PLLDataContext()) {
                 var now = DateTime.UtcNow;
+                var skus = products.Select(p => p.SKU).ToList();
+                context.Products.Where(p => skus.Contains(p.SKU)).Load();
                 foreach (var detail in products) {
-                    var product = context.Products.Find(detail.SKU);
+                    var product = context.Products.Local.FindEntry(detail.SKU)?.Entity;
                     if (product == null) {
                         product = new Product { SKU = detail.SKU };
                         context.Products.Add(product);
