@@ -12,11 +12,11 @@ namespace PrivateLabelLite.Entities.Email
         {
             // The sender comes from configuration and is lower-cased; To, Subject and Body are
             // passed straight to MailMessage.
-            MailMessage mail = new System.Net.Mail.MailMessage(ConfigKeys.NotificationEmailFrom.ToLower(), email.To, email.Subject, email.Body);
+            using MailMessage mail = new System.Net.Mail.MailMessage(ConfigKeys.NotificationEmailFrom.ToLower(), email.To, email.Subject, email.Body);
             // Bodies are sent as HTML, so callers must supply markup-ready text.
             mail.IsBodyHtml = true;
             // Host and port come from the application's appSettings (SmtpHost, SmtpPort).
-            SmtpClient smtp = new SmtpClient(ConfigKeys.SmtpHost, ConfigKeys.SmtpPort);
+            using SmtpClient smtp = new SmtpClient(ConfigKeys.SmtpHost, ConfigKeys.SmtpPort);
             smtp.EnableSsl = true;
             // Send throws on SMTP failure, so this method never returns a Response with IsValid
             // false.
